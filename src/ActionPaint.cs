@@ -1,0 +1,4 @@
+/// <summary>
+/// Draw callback given the graphics target and an x, y position.
+/// </summary>
+public delegate void ActionPaint(mGraphics g, int x, int y);

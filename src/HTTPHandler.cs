@@ -1,0 +1,7 @@
+internal interface HTTPHandler
+{
+	/// <summary>
+	/// Implementers receive the web reply as one string.
+	/// </summary>
+	void onGetText(string s);
+}
