@@ -6,10 +6,10 @@ using Xunit;
 public class Tests : IChatable, IKbAction, IActionListener
 {
 	string got = "";
-	public void onChatFromMe(string text, string to) { got += to + text; }
-	public void onCancelChat() { got += "!"; }
-	public void perform(string text) { got = text; }
-	public void perform(int idAction, object p) { got = idAction + "" + p; }
+	void IChatable.onChatFromMe(string text, string to) { got += to + text; }
+	void IChatable.onCancelChat() { got += "!"; }
+	void IKbAction.perform(string text) { got = text; }
+	void IActionListener.perform(int idAction, object p) { got = idAction + "" + p; }
 
 	[Fact]
 	public void Chat()
